@@ -21,6 +21,11 @@ namespace PELTELOR.ElreVia.Profiler
 		public bool CodeCoverageActive { get { return _bCodeCoverageActive; } }
 	}
 
+	/// <summary>The base contract of a profiler, extended by IProfiler2.</summary>
+	public interface IProfiler
+	{
+	}
+
 	/// <summary>
 	/// Extends IProfiler with status reporting; handlers of StatusChanged receive both flags in
 	/// ProfilerEventArgs.
