@@ -9,8 +9,8 @@ for (int i = 0; i + 1 < args.Length; i += 2)
 // Plays the caller's profiler; the library holds none.
 class ExampleProfiler : IProfiler2
 {
-	public bool CodeCoverageActive { get; set; }
-	public bool ProfilingActive { get; set; }
+	public bool CodeCoverageActive { get; private set; }
+	public bool ProfilingActive { get; private set; }
 	public event EventHandler<ProfilerEventArgs>? StatusChanged;
 
 	public void SetStatus(bool profiling, bool coverage)
